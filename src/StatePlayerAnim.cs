@@ -29,15 +29,13 @@ public class StatePlayerAnim : StatePlayer {
 
         yield return new WaitForSeconds( 1f );
 
-        // Completed is reported only when progress is still set after the one-second wait;
-        // otherwise the coroutine ends silently.
         if( progress ) {
             do {
                 // Rechecks progress once per frame.
                 yield return null;
             } while( progress );
-            Completed();
         }
+        Completed();
     }
     //------------------------------------------------------
     public override string AnimationFile () {

@@ -1,0 +1,3 @@
+public class PercentView {
+    public string name;
+}
